@@ -638,7 +638,7 @@ namespace braleTia
             this.auto_1_1_bt.TabIndex = 9;
             this.auto_1_1_bt.Text = "켬";
             this.auto_1_1_bt.UseVisualStyleBackColor = false;
-            this.auto_1_1_bt.Click += new System.EventHandler(this.auto_1_1_bt_Click_1);
+            this.auto_1_1_bt.Click += new System.EventHandler(this.auto_1_1_bt_Click);
             // 
             // auto_1_0_bt
             // 
@@ -653,7 +653,7 @@ namespace braleTia
             this.auto_1_0_bt.TabIndex = 8;
             this.auto_1_0_bt.Text = "끔";
             this.auto_1_0_bt.UseVisualStyleBackColor = false;
-            this.auto_1_0_bt.Click += new System.EventHandler(this.auto_1_0_bt_Click_1);
+            this.auto_1_0_bt.Click += new System.EventHandler(this.auto_1_0_bt_Click);
             // 
             // auto_1_label
             // 
@@ -692,7 +692,7 @@ namespace braleTia
             this.auto_2_4_bt.TabIndex = 12;
             this.auto_2_4_bt.Text = "매크로 4";
             this.auto_2_4_bt.UseVisualStyleBackColor = false;
-            this.auto_2_4_bt.Click += new System.EventHandler(this.auto_1_4_bt_Click);
+            this.auto_2_4_bt.Click += new System.EventHandler(this.auto_2_4_bt_Click);
             // 
             // auto_2_3_bt
             // 
@@ -707,7 +707,7 @@ namespace braleTia
             this.auto_2_3_bt.TabIndex = 11;
             this.auto_2_3_bt.Text = "매크로 3";
             this.auto_2_3_bt.UseVisualStyleBackColor = false;
-            this.auto_2_3_bt.Click += new System.EventHandler(this.auto_1_3_bt_Click);
+            this.auto_2_3_bt.Click += new System.EventHandler(this.auto_2_3_bt_Click);
             // 
             // auto_2_2_bt
             // 
@@ -722,7 +722,7 @@ namespace braleTia
             this.auto_2_2_bt.TabIndex = 10;
             this.auto_2_2_bt.Text = "매크로 2";
             this.auto_2_2_bt.UseVisualStyleBackColor = false;
-            this.auto_2_2_bt.Click += new System.EventHandler(this.auto_1_2_bt_Click);
+            this.auto_2_2_bt.Click += new System.EventHandler(this.auto_2_2_bt_Click);
             // 
             // auto_2_1_bt
             // 
@@ -737,7 +737,7 @@ namespace braleTia
             this.auto_2_1_bt.TabIndex = 9;
             this.auto_2_1_bt.Text = "매크로 1";
             this.auto_2_1_bt.UseVisualStyleBackColor = false;
-            this.auto_2_1_bt.Click += new System.EventHandler(this.auto_1_1_bt_Click);
+            this.auto_2_1_bt.Click += new System.EventHandler(this.auto_2_1_bt_Click);
             // 
             // auto_2_0_bt
             // 
@@ -752,7 +752,7 @@ namespace braleTia
             this.auto_2_0_bt.TabIndex = 8;
             this.auto_2_0_bt.Text = "사용 안함";
             this.auto_2_0_bt.UseVisualStyleBackColor = false;
-            this.auto_2_0_bt.Click += new System.EventHandler(this.auto_1_0_bt_Click);
+            this.auto_2_0_bt.Click += new System.EventHandler(this.auto_2_0_bt_Click);
             // 
             // auto_2_label
             // 

@@ -116,31 +116,31 @@ namespace braleTia
 
             if (!Properties.data.Default.auto_start)
             {
-                auto_1_0_bt_Click_1(sender, e);
+                auto_1_0_bt_Click(sender, e);
             }
             else if(Properties.data.Default.auto_start)
             {
-                auto_1_1_bt_Click_1(sender, e);
+                auto_1_1_bt_Click(sender, e);
             }
             if (Properties.data.Default.auto_start_mc == 0)
             {
-                auto_1_0_bt_Click(sender, e);
+                auto_2_0_bt_Click(sender, e);
             }
             else if (Properties.data.Default.auto_start_mc == 1)
             {
-                auto_1_1_bt_Click(sender, e);
+                auto_2_1_bt_Click(sender, e);
             }
             else if (Properties.data.Default.auto_start_mc == 2)
             {
-                auto_1_2_bt_Click(sender, e);
+                auto_2_2_bt_Click(sender, e);
             }
             else if (Properties.data.Default.auto_start_mc == 3)
             {
-                auto_1_3_bt_Click(sender, e);
+                auto_2_3_bt_Click(sender, e);
             }
             else if (Properties.data.Default.auto_start_mc == 4)
             {
-                auto_1_4_bt_Click(sender, e);
+                auto_2_4_bt_Click(sender, e);
             }
 
             int val = 40;
@@ -397,7 +397,7 @@ namespace braleTia
             panel_2.Location = new Point(20, 60);
         }
 
-        private void auto_1_0_bt_Click(object sender, EventArgs e)
+        private void auto_2_0_bt_Click(object sender, EventArgs e)
         {
             auto_2_0_bt.BackColor = Color.DodgerBlue;
             auto_2_0_bt.ForeColor = Color.White;
@@ -413,7 +413,7 @@ namespace braleTia
             Properties.data.Default.auto_start_mc = 0;
         }
 
-        private void auto_1_1_bt_Click(object sender, EventArgs e)
+        private void auto_2_1_bt_Click(object sender, EventArgs e)
         {
             auto_2_0_bt.BackColor = Color.White;
             auto_2_0_bt.ForeColor = Color.Black;
@@ -429,7 +429,7 @@ namespace braleTia
             Properties.data.Default.auto_start_mc = 1;
         }
 
-        private void auto_1_2_bt_Click(object sender, EventArgs e)
+        private void auto_2_2_bt_Click(object sender, EventArgs e)
         {
             auto_2_0_bt.BackColor = Color.White;
             auto_2_0_bt.ForeColor = Color.Black;
@@ -445,7 +445,7 @@ namespace braleTia
             Properties.data.Default.auto_start_mc = 2;
         }
 
-        private void auto_1_3_bt_Click(object sender, EventArgs e)
+        private void auto_2_3_bt_Click(object sender, EventArgs e)
         {
             auto_2_0_bt.BackColor = Color.White;
             auto_2_0_bt.ForeColor = Color.Black;
@@ -461,7 +461,7 @@ namespace braleTia
             Properties.data.Default.auto_start_mc = 3;
         }
 
-        private void auto_1_4_bt_Click(object sender, EventArgs e)
+        private void auto_2_4_bt_Click(object sender, EventArgs e)
         {
             auto_2_0_bt.BackColor = Color.White;
             auto_2_0_bt.ForeColor = Color.Black;
@@ -477,7 +477,7 @@ namespace braleTia
             Properties.data.Default.auto_start_mc = 4;
         }
 
-        private void auto_1_0_bt_Click_1(object sender, EventArgs e)
+        private void auto_1_0_bt_Click(object sender, EventArgs e)
         {
             auto_1_0_bt.BackColor = Color.DodgerBlue;
             auto_1_0_bt.ForeColor = Color.White;
@@ -497,7 +497,7 @@ namespace braleTia
             key.Close();
         }
 
-        private void auto_1_1_bt_Click_1(object sender, EventArgs e)
+        private void auto_1_1_bt_Click(object sender, EventArgs e)
         {
             auto_1_0_bt.BackColor = Color.White;
             auto_1_0_bt.ForeColor = Color.Black;
