@@ -17,7 +17,7 @@ void *CreateRoundRectRgn(int nLeftRect, int nTopRect, int nRightRect, int nBotto
 {
     GpPath *path = 0;
     GpRegion *region = 0;
-    float w = (float)nWidthEllipse, h = (float)nHeightEllipse;
+    float w = nWidthEllipse, h = nHeightEllipse;
 
     GdipCreatePath(0, &path);
     GdipAddPathArc(path, nLeftRect, nTopRect, w, h, 180, 90);
